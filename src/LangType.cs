@@ -1,0 +1,8 @@
+namespace Win.SyncFolder
+{
+    public enum LangType
+    {
+        Chinese,
+        English
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Win.SyncFolder
+{
+    [Serializable]
+    public class SyncInfo
+    {
+    }
+}
