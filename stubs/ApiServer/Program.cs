@@ -16,6 +16,7 @@ namespace Win.SyncFolder.ApiServer
         {
             var config = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "App.config"));
             var apiUri = new Uri(config.Descendants("add").First(a => (string)a.Attribute("key") == "ApiUri").Attribute("value").Value);
+            var showvip = new Uri(apiUri, "showvip").AbsolutePath;
             var listener = new HttpListener();
             listener.Prefixes.Add(apiUri.ToString());
             listener.Start();
@@ -23,7 +24,7 @@ namespace Win.SyncFolder.ApiServer
             while (true)
             {
                 var context = listener.GetContext();
-                var found = context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath == new Uri(apiUri, "showvip").AbsolutePath;
+                var found = context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath == showvip;
                 var body = Encoding.UTF8.GetBytes(found ? "Sync Folder is free. (stand-in API)" : "Not found");
                 context.Response.StatusCode = found ? 200 : 404;
                 context.Response.ContentType = "text/plain; charset=utf-8";
