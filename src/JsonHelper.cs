@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Win.SyncFolder
@@ -20,7 +22,7 @@ namespace Win.SyncFolder
             }
             using (Stream fsRead = new FileStream(configFile, FileMode.Open))
             {
-                BinaryFormatter bf = new BinaryFormatter();
+                BinaryFormatter bf = new BinaryFormatter { Binder = new SyncInfoBinder() };
                 var info = (SyncInfo)bf.Deserialize(fsRead);
                 fsRead.Close();
                 return info;
@@ -35,6 +37,19 @@ namespace Win.SyncFolder
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Serialize(fsWrite, info);
                 fsWrite.Close();
+            }
+        }
+
+        //临时文件夹可被其他程序写入: 只还原SyncInfo, 其他类型在创建前拒绝
+        private class SyncInfoBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName != typeof(SyncInfo).FullName)
+                {
+                    throw new SerializationException(typeName);
+                }
+                return typeof(SyncInfo);
             }
         }
     }

@@ -1,4 +1,7 @@
+using System.Collections;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace Win.SyncFolder.Tests
@@ -27,6 +30,16 @@ namespace Win.SyncFolder.Tests
             File.Delete(configFile);
             JsonHelper.Serialize(new SyncInfo());
             Assert.IsType<SyncInfo>(JsonHelper.Deserialize());
+        }
+
+        [Fact]
+        public void FileOfAnotherTypeIsRefusedBeforeItIsBuilt()
+        {
+            using (var stream = File.Create(configFile))
+            {
+                new BinaryFormatter().Serialize(stream, new ArrayList());
+            }
+            Assert.Throws<SerializationException>(() => JsonHelper.Deserialize());
         }
     }
 }
