@@ -25,8 +25,9 @@ namespace Win.SyncFolder
                 //服务器出错
                 //<html><body><h1>500 Internal Server Error</h1>
                 //An internal server error occured.</body></html>
-                webBrowser.Visible = true;
+                return;
             }
+            webBrowser.Visible = true;
         }
     }
 }
