@@ -15,12 +15,12 @@ namespace Win.SyncFolder
         protected void WebBrowserCompleted(WebBrowser webBrowser)
         {
             //加载完成
-            var readerBytesString = webBrowser.DocumentText;
-            if (string.IsNullOrEmpty(readerBytesString))
+            var documentText = webBrowser.DocumentText;
+            if (string.IsNullOrEmpty(documentText))
             {
                 return;
             }
-            if (readerBytesString.StartsWith("<html>"))
+            if (documentText.StartsWith("<html>"))
             {
                 //服务器出错
                 //<html><body><h1>500 Internal Server Error</h1>
